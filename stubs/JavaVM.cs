@@ -105,21 +105,16 @@ namespace Java.Interop {
 			return classes.TryGetValue (name, out var cls) ? cls : throw new TypeLoadException ($"java.lang.NoClassDefFoundError: {name}");
 		}
 
-		internal static IntPtr NewLocal (object? value)
-		{
-			if (value == null)
-				return IntPtr.Zero;
-			var handle = (IntPtr) Interlocked.Increment (ref last);
-			Locals [handle] = value;
-			return handle;
-		}
+		internal static IntPtr NewLocal (object? value) => Add (Locals, value);
 
-		internal static IntPtr NewGlobal (object? value)
+		internal static IntPtr NewGlobal (object? value) => Add (globals, value);
+
+		static IntPtr Add (IDictionary<IntPtr, object> table, object? value)
 		{
 			if (value == null)
 				return IntPtr.Zero;
 			var handle = (IntPtr) Interlocked.Increment (ref last);
-			globals [handle] = value;
+			table [handle] = value;
 			return handle;
 		}
 
