@@ -72,12 +72,14 @@ namespace Android.Runtime {
 
 		public static IntPtr GetObjectClass (IntPtr instance) => JavaVM.NewLocal (((JavaObject) JavaVM.Target (instance)!).Class);
 
-		// A method ID is kept as a global reference to its "name.signature".
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<string, IntPtr> methodIds = new ();
+
+		// A method ID is a global reference to its "name.signature", made once per method, as JNI's are stable.
 		public static IntPtr GetMethodID (IntPtr type, string name, string signature)
 		{
 			string id = name + "." + signature;
 			((JavaClass) JavaVM.Target (type)!).Find (id);
-			return JavaVM.NewGlobal (id);
+			return methodIds.GetOrAdd (id, JavaVM.NewGlobal);
 		}
 
 		public static unsafe IntPtr NewObject (IntPtr type, IntPtr constructor, params JniArgumentValue [] args)
